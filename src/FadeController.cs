@@ -1,6 +1,7 @@
 [System.Serializable]
 public partial class FadeController:UnityEngine.MonoBehaviour
 {
+    public bool disappear;
     public FadeController()
     {
         disappear = true;
