@@ -20,9 +20,8 @@ public partial class FadeController:UnityEngine.MonoBehaviour
             b.a = a;
             this.GetComponent<UnityEngine.Renderer>().material.color = b;
         }
-        // The level check runs whatever the direction, so a fade-out that starts with alpha at
-        // 0.95 or above also loads the menu.
-        if (this.GetComponent<UnityEngine.Renderer>().material.color.a >= 0.95f)
+        // Only a fade-in loads the menu.
+        if (disappear && this.GetComponent<UnityEngine.Renderer>().material.color.a >= 0.95f)
         {
             UnityEngine.Application.LoadLevel("menu-c#");
         }
